@@ -9,8 +9,9 @@ if ! ls /usr/lib/postgresql/*/bin/pg_ctl >/dev/null 2>&1; then
 fi
 bin=$(dirname "$(ls /usr/lib/postgresql/*/bin/pg_ctl | sort -V | tail -n 1)")
 data=/tmp/calrazo-pg
-if ! runuser -u postgres -- "$bin/pg_ctl" -D "$data" status >/dev/null 2>&1; then
-    rm -rf "$data"
+# A stale postmaster.pid or socket lock can name a live process of another program, so ask the server itself.
+if ! "$bin/pg_isready" -q -h localhost -p 5433; then
+    rm -rf "$data" /tmp/.s.PGSQL.5433.lock
     install -d -o postgres "$data"
     runuser -u postgres -- "$bin/initdb" -D "$data" -U postgres -A trust >/dev/null
     runuser -u postgres -- "$bin/pg_ctl" -D "$data" -l "$data/log" -w \
